@@ -1,0 +1,6 @@
+namespace Simple {
+    
+    
+    public partial class About {
+    }
+}

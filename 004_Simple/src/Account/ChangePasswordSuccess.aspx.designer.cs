@@ -1,0 +1,6 @@
+namespace Simple.Account {
+    
+    
+    public partial class ChangePasswordSuccess {
+    }
+}

@@ -1,0 +1,6 @@
+namespace CustomAuth {
+    
+    
+    public partial class About {
+    }
+}

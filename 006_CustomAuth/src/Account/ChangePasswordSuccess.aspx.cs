@@ -1,0 +1,14 @@
+using System;
+using System.Web;
+using System.Web.UI;
+
+namespace CustomAuth.Account
+{
+    public partial class ChangePasswordSuccess : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}

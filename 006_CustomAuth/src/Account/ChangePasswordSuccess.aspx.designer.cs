@@ -1,0 +1,6 @@
+namespace CustomAuth.Account {
+    
+    
+    public partial class ChangePasswordSuccess {
+    }
+}

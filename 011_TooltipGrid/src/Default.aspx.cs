@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using TooltipGrid.Helpers;
+
+namespace TooltipGrid
+{
+    public partial class _Default : Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Rebuilds the fixed player list on every click and binds it; nothing is kept between
+        /// postbacks.
+        /// </summary>
+        protected void Button1_Click(object sender, EventArgs e)
+        {
+            List<Player> Pler = null;
+            List<Player> Plers = new List<Player>();
+
+            Plers.Add(new Player { Name="Federer, Roger", Id= 1, ProfileInfo = "I am King Roger of Tennis Land" });
+            // No Id is set, so this player gets the default 0 rather than 2.
+            Plers.Add(new Player { Name = "Nadal, Rafael", ProfileInfo = "I am Rafa" });
+            Plers.Add(new Player { Name = "Djokovic, Novak", Id = 3, ProfileInfo = "I am Djoker" });
+            Plers.Add(new Player { Name = "Ferrer, David", Id = 4, ProfileInfo = "I am Ferrer, without the trailing o" });
+            Plers.Add(new Player { Name = "Soderling, Robin", Id = 5, ProfileInfo = "I am Robin" });
+            Plers.Add(new Player { Name = "Stakhovsky, Sergey", Id = 6, ProfileInfo = "I am Sergey" });
+            Plers.Add(new Player { Name = "Dolgopolov, Yuri", Id = 7, ProfileInfo = "I am from Ukraine" });
+            Plers.Add(new Player { Name = "Ferrero, Juan Carlos", Id = 8, ProfileInfo = "I am Ferrero" });
+            Plers.Add(new Player { Name = "Murray, Andy", Id = 9, ProfileInfo = "I am Scot" });
+            Plers.Add(new Player { Name = "Montanes, Albert", Id = 10, ProfileInfo = "I am Albert Montanes" });
+
+            Pler = Plers;
+
+            // Binding raises RowDataBound for each row, which sets the tooltips.
+            GridView1.DataSource = Pler;
+            GridView1.DataBind();
+        }
+
+        /// <summary>
+        /// Runs once per row, including header and footer rows, which carry no DataItem.
+        /// </summary>
+        protected void GridView1_RowDataBound(object sender, GridViewRowEventArgs e)
+        {
+            var rowDataItem = e.Row.DataItem as Player;
+            // Header and footer rows skip here, so only data rows get a tooltip.
+            if(rowDataItem == null) return;
+            
+            // The tooltip is the whole ProfileInfo text, so hovering a row shows that player's
+            // profile.
+            e.Row.ToolTip =  (string)DataBinder.Eval(rowDataItem, "ProfileInfo");
+        }
+    }
+}

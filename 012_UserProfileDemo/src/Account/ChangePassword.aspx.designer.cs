@@ -1,0 +1,16 @@
+namespace UserProfileDemo.Account
+{
+
+    public partial class ChangePassword
+    {
+
+        /// <summary>
+        /// ChangeUserPassword control.
+        /// </summary>
+        /// <remarks>
+        /// Auto-generated field.
+        /// To modify move field declaration from designer file to code-behind file.
+        /// </remarks>
+        protected global::System.Web.UI.WebControls.ChangePassword ChangeUserPassword;
+    }
+}

@@ -1,0 +1,6 @@
+namespace UserProfileDemo.Account {
+    public partial class ChangePasswordSuccess
+    {
+
+    }
+}

@@ -1,0 +1,4 @@
+namespace UserProfileDemo {
+    public partial class _Default {
+    }
+}
