@@ -25,8 +25,7 @@ namespace TooltipGrid
             List<Player> Plers = new List<Player>();
 
             Plers.Add(new Player { Name="Federer, Roger", Id= 1, ProfileInfo = "I am King Roger of Tennis Land" });
-            // No Id is set, so this player gets the default 0 rather than 2.
-            Plers.Add(new Player { Name = "Nadal, Rafael", ProfileInfo = "I am Rafa" });
+            Plers.Add(new Player { Name = "Nadal, Rafael", Id = 2, ProfileInfo = "I am Rafa" });
             Plers.Add(new Player { Name = "Djokovic, Novak", Id = 3, ProfileInfo = "I am Djoker" });
             Plers.Add(new Player { Name = "Ferrer, David", Id = 4, ProfileInfo = "I am Ferrer, without the trailing o" });
             Plers.Add(new Player { Name = "Soderling, Robin", Id = 5, ProfileInfo = "I am Robin" });

@@ -1,0 +1,74 @@
+using System;
+using Xunit;
+
+namespace Backend.Tests
+{
+    /// <summary>The account jobs that seven sites share: register, log in and out, change password.</summary>
+    public static class Accounts
+    {
+        public static string Register(Browser browser, string password = "secret1!")
+        {
+            string user = "u" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            browser.Get("Account/Register.aspx");
+            browser.PostBack("UserName", user, "Password", password, "ConfirmPassword", password,
+                "Email", user + "@example.com", "StepNextButtonButton", "Create User");
+            return user;
+        }
+
+        public static void LogIn(Browser browser, string user, string password)
+        {
+            browser.Get("Account/Login.aspx");
+            browser.PostBack("UserName", user, "Password", password, "LoginButton", "Log In");
+        }
+
+        public static void LogOut(Browser browser)
+        {
+            browser.PostBack("__EVENTTARGET", "ctl00$HeadLoginView$HeadLoginStatus$ctl00");
+        }
+
+        /// <summary>Registering signs the member in; logging out and in again shows the name in the master.</summary>
+        public static void RegisterLogOutLogIn(Site site)
+        {
+            var browser = site.Browser();
+            string user = Register(browser);
+            AssertSignedIn(browser, user);
+            LogOut(browser);
+            Assert.DoesNotContain("Log Out", browser.Html);
+            Assert.Contains("Log In", browser.Get(""));
+            LogIn(browser, user, "secret1!");
+            AssertSignedIn(browser, user);
+        }
+
+        private static void AssertSignedIn(Browser browser, string user)
+        {
+            Assert.Contains("Log Out", browser.Html);
+            Assert.Contains(">" + user + "</span>", browser.Html);
+        }
+
+        public static void WrongPasswordIsRefused(Site site)
+        {
+            var browser = site.Browser();
+            string user = Register(browser);
+            LogOut(browser);
+            LogIn(browser, user, "wrong1!");
+            Assert.DoesNotContain("Log Out", browser.Html);
+            Assert.Contains("not successful", browser.Html);
+        }
+
+        /// <summary>After the change, the old password is refused and the new one accepted.</summary>
+        public static void ChangePassword(Site site)
+        {
+            var browser = site.Browser();
+            string user = Register(browser);
+            browser.Get("Account/ChangePassword.aspx");
+            browser.PostBack("CurrentPassword", "secret1!", "NewPassword", "secret2!", "ConfirmNewPassword", "secret2!",
+                "ChangePasswordPushButton", "Change Password");
+            Assert.Contains("changed", browser.Html);
+            LogOut(browser);
+            LogIn(browser, user, "secret1!");
+            Assert.DoesNotContain("Log Out", browser.Html);
+            LogIn(browser, user, "secret2!");
+            AssertSignedIn(browser, user);
+        }
+    }
+}

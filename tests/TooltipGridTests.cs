@@ -1,0 +1,60 @@
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Backend.Tests
+{
+    public class TooltipGridSite : Site
+    {
+        public TooltipGridSite() : base("011_TooltipGrid/src") { }
+    }
+
+    public class TooltipGridTests : IClassFixture<TooltipGridSite>
+    {
+        private readonly TooltipGridSite site;
+
+        public TooltipGridTests(TooltipGridSite site)
+        {
+            this.site = site;
+        }
+
+        [Fact]
+        public void ButtonShowsTenPlayersWithTooltips()
+        {
+            var browser = site.Browser();
+            browser.Get("");
+            string html = browser.PostBack("Button1", "Show players");
+            Assert.Equal(10, Regex.Matches(html, "<tr title=").Count);
+            Assert.Contains("<tr title=\"I am King Roger of Tennis Land\">", html);
+            Assert.Matches("<td>2</td>\\s*<td>Nadal, Rafael</td>", html);
+        }
+
+        [Fact]
+        public void RegisterLogOutLogIn()
+        {
+            Accounts.RegisterLogOutLogIn(site);
+        }
+
+        [Fact]
+        public void WrongPasswordIsRefused()
+        {
+            Accounts.WrongPasswordIsRefused(site);
+        }
+
+        [Fact]
+        public void ChangePassword()
+        {
+            Accounts.ChangePassword(site);
+        }
+
+        [Fact]
+        public void RegisterDoesNotFollowAnotherHost()
+        {
+            var browser = site.Browser();
+            browser.Get("Account/Register.aspx?ReturnUrl=%2F%2Fexample.com");
+            browser.PostBack("UserName", "far" + System.Guid.NewGuid().ToString("N").Substring(0, 6), "Password", "secret1!",
+                "ConfirmPassword", "secret1!", "Email", "far@example.com", "StepNextButtonButton", "Create User");
+            Assert.Equal("127.0.0.1", browser.Url.Host);
+            Assert.Equal("/", browser.Url.AbsolutePath);
+        }
+    }
+}
