@@ -6,11 +6,12 @@ namespace Backend.Tests
     /// <summary>The account jobs that seven sites share: register, log in and out, change password.</summary>
     public static class Accounts
     {
-        public static string Register(Browser browser, string password = "secret1!")
+        /// <summary>Registers a new member (password secret1!), coming from returnUrl where one is given.</summary>
+        public static string Register(Browser browser, string returnUrl = null)
         {
             string user = "u" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            browser.Get("Account/Register.aspx");
-            browser.PostBack("UserName", user, "Password", password, "ConfirmPassword", password,
+            browser.Get("Account/Register.aspx" + (returnUrl == null ? "" : "?ReturnUrl=" + Uri.EscapeDataString(returnUrl)));
+            browser.PostBack("UserName", user, "Password", "secret1!", "ConfirmPassword", "secret1!",
                 "Email", user + "@example.com", "StepNextButtonButton", "Create User");
             return user;
         }

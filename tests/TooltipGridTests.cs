@@ -50,9 +50,7 @@ namespace Backend.Tests
         public void RegisterDoesNotFollowAnotherHost()
         {
             var browser = site.Browser();
-            browser.Get("Account/Register.aspx?ReturnUrl=%2F%2Fexample.com");
-            browser.PostBack("UserName", "far" + System.Guid.NewGuid().ToString("N").Substring(0, 6), "Password", "secret1!",
-                "ConfirmPassword", "secret1!", "Email", "far@example.com", "StepNextButtonButton", "Create User");
+            Accounts.Register(browser, "//example.com");
             Assert.Equal("127.0.0.1", browser.Url.Host);
             Assert.Equal("/", browser.Url.AbsolutePath);
         }

@@ -27,9 +27,12 @@ namespace Validation
             }
             else
             {
-                // Reading IsValid on the previous page runs its validators, including the keyword
-                // check.
-                if (!PreviousPage.IsValid)
+                // Mono unloads the previous page before this runs, and its validators then leave
+                // PreviousPage.Validators, so IsValid alone passes any input: the keyword check,
+                // which also refuses an empty keyword, is run again here.
+                var keyword = new ServerValidateEventArgs(PreviousPage.SelectedKeywords, true);
+                PreviousPage.EnsureValidKeywords(this, keyword);
+                if (!PreviousPage.IsValid || !keyword.IsValid)
                 {
                     Message.Text = "Sorry, the original page contains invalid input.";
                 }

@@ -12,8 +12,8 @@ namespace Validation
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            // IsValid is read here before Validate has run on this request, so the validators'
-            // result is not yet known.
+            if (!IsPostBack) return;
+            Validate();
             if (IsValid) Response.Write(IsValid);
         }
     }
