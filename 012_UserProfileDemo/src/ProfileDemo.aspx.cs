@@ -31,7 +31,7 @@ namespace UserProfileDemo {
             // This assumes the list has a selected item; with none, SelectedItem is null.
             profile.TempSystem = rdlTempSystem.SelectedItem.Value;
             profile.Save();
-            Response.Redirect("/profile.aspx"); 
+            Response.Redirect("~/ProfileDemo.aspx");
         }
 
         //**********************************************

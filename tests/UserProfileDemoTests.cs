@@ -1,0 +1,55 @@
+using Xunit;
+
+namespace Backend.Tests
+{
+    public class UserProfileDemoSite : Site
+    {
+        public UserProfileDemoSite() : base("012_UserProfileDemo/src") { }
+    }
+
+    public class UserProfileDemoTests : IClassFixture<UserProfileDemoSite>
+    {
+        private readonly UserProfileDemoSite site;
+
+        public UserProfileDemoTests(UserProfileDemoSite site)
+        {
+            this.site = site;
+        }
+
+        private static void AssertUnits(string html, string wind, string temperature)
+        {
+            Assert.Matches("lblWindSpeed\">\\d+ " + wind + "<", html);
+            Assert.Matches("lblTemperature\">\\d+ " + temperature + "<", html);
+        }
+
+        [Fact]
+        public void SavedUnitsAreKeptForThisVisitorOnly()
+        {
+            var browser = site.Browser();
+            AssertUnits(browser.Get("ProfileDemo.aspx"), "mph", "F");
+            browser.PostBack("chkEuroMetric", "on", "rdlTempSystem", "C", "Button1", "Save");
+            Assert.Equal("/ProfileDemo.aspx", browser.Url.AbsolutePath);
+            AssertUnits(browser.Html, "kmh", "C");
+            AssertUnits(browser.Get("ProfileDemo.aspx"), "kmh", "C");
+            AssertUnits(site.Browser().Get("ProfileDemo.aspx"), "mph", "F");
+        }
+
+        [Fact]
+        public void RegisterLogOutLogIn()
+        {
+            Accounts.RegisterLogOutLogIn(site);
+        }
+
+        [Fact]
+        public void WrongPasswordIsRefused()
+        {
+            Accounts.WrongPasswordIsRefused(site);
+        }
+
+        [Fact]
+        public void ChangePassword()
+        {
+            Accounts.ChangePassword(site);
+        }
+    }
+}
