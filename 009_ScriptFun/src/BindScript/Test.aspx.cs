@@ -2,6 +2,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 
 namespace BindScript {
-    public partial class Test {
+    public partial class Test : Page {
     }
 }
