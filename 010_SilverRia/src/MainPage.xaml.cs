@@ -1,7 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using SilverRia.ExternalServices;
-using SilverRia.Helpers;
+using Utils;
 
 namespace SilverRia
 {
@@ -20,7 +20,7 @@ namespace SilverRia
             if (radioSearchById.IsChecked == true)
             {
                 proxy.GetInventoryByIdCompleted += proxy_GetInventoryByIdCompleted;
-                // ToInt32 comes from SilverRia.Helpers; the name search sends the same text box
+                // ToInt32 comes from Utils (005_Utils); the name search sends the same text box
                 // unchanged.
                 proxy.GetInventoryByIdAsync(textId.Text.ToInt32());
             }

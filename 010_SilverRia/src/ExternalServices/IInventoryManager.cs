@@ -1,4 +1,5 @@
 using System.ServiceModel;
+using HelloSilver.API;
 namespace SilverRia.ExternalServices
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
