@@ -8,14 +8,9 @@ namespace Backend.Tests
         public AutoCompleteSite() : base("001_AutoComplete/src") { }
     }
 
-    public class AutoCompleteTests : IClassFixture<AutoCompleteSite>
+    public class AutoCompleteTests : AccountTests<AutoCompleteSite>
     {
-        private readonly AutoCompleteSite site;
-
-        public AutoCompleteTests(AutoCompleteSite site)
-        {
-            this.site = site;
-        }
+        public AutoCompleteTests(AutoCompleteSite site) : base(site) { }
 
         [Fact]
         public void HandlerListsPlayersStartingWithTheTerm()
@@ -39,24 +34,6 @@ namespace Backend.Tests
             Assert.Contains("You picked up: Ferrer, David, ID=4", browser.Html);
             browser.PostBack("PlayerName", "Ferrer < 3", "PlayerID", "4", "Button1", "Pick");
             Assert.Contains("You picked up: Ferrer &lt; 3, ID=4", browser.Html);
-        }
-
-        [Fact]
-        public void RegisterLogOutLogIn()
-        {
-            Accounts.RegisterLogOutLogIn(site);
-        }
-
-        [Fact]
-        public void WrongPasswordIsRefused()
-        {
-            Accounts.WrongPasswordIsRefused(site);
-        }
-
-        [Fact]
-        public void ChangePassword()
-        {
-            Accounts.ChangePassword(site);
         }
     }
 }

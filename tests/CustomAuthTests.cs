@@ -9,14 +9,9 @@ namespace Backend.Tests
         public CustomAuthSite() : base("006_CustomAuth/src") { }
     }
 
-    public class CustomAuthTests : IClassFixture<CustomAuthSite>
+    public class CustomAuthTests : AccountTests<CustomAuthSite>
     {
-        private readonly CustomAuthSite site;
-
-        public CustomAuthTests(CustomAuthSite site)
-        {
-            this.site = site;
-        }
+        public CustomAuthTests(CustomAuthSite site) : base(site) { }
 
         private static string Label(string html, string id)
         {
@@ -28,28 +23,16 @@ namespace Backend.Tests
         public void LogInShowsTheTicketDataOnDefault()
         {
             var browser = site.Browser();
-            string user = Accounts.Register(browser);
+            string user = Register(browser);
             browser.Get("Default.aspx");
             Assert.Equal(System.Net.HttpStatusCode.OK, browser.Status);
             Assert.Equal("", Label(browser.Html, "CurrentTimeOfLogIn"));
             Assert.Equal("", Label(browser.Html, "RandomNumberForLogIn"));
-            Accounts.LogOut(browser);
-            Accounts.LogIn(browser, user, "secret1!");
+            LogOut(browser);
+            LogIn(browser, user, "secret1!");
             Assert.Equal("/Default.aspx", browser.Url.AbsolutePath);
             Assert.Equal(DateTime.Today, DateTime.Parse(Label(browser.Html, "CurrentTimeOfLogIn")).Date);
             Assert.InRange(int.Parse(Label(browser.Html, "RandomNumberForLogIn")), 0, 99);
-        }
-
-        [Fact]
-        public void WrongPasswordIsRefused()
-        {
-            Accounts.WrongPasswordIsRefused(site);
-        }
-
-        [Fact]
-        public void ChangePassword()
-        {
-            Accounts.ChangePassword(site);
         }
     }
 }

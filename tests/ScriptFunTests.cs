@@ -14,14 +14,9 @@ namespace Backend.Tests
         public BindScriptSite() : base("009_ScriptFun/src/BindScript") { }
     }
 
-    public class ScriptFunTests : IClassFixture<ScriptFunSite>
+    public class ScriptFunTests : AccountTests<ScriptFunSite>
     {
-        private readonly ScriptFunSite site;
-
-        public ScriptFunTests(ScriptFunSite site)
-        {
-            this.site = site;
-        }
+        public ScriptFunTests(ScriptFunSite site) : base(site) { }
 
         [Fact]
         public void PageCarriesTheThreeScriptsAndTheIncludeIsServed()
@@ -32,24 +27,6 @@ namespace Backend.Tests
             Assert.Single(Regex.Matches(html, "function DoClick\\(\\) \\{\\$\\('#Message'\\).val\\('Text from client script.'\\);\\} </script>"));
             Assert.Contains("id=\"Message\"", html);
             Assert.Contains("jQuery", new HttpClient().GetStringAsync(site.BaseUrl + "Scripts/jquery-1.4.1.min.js").Result);
-        }
-
-        [Fact]
-        public void RegisterLogOutLogIn()
-        {
-            Accounts.RegisterLogOutLogIn(site);
-        }
-
-        [Fact]
-        public void WrongPasswordIsRefused()
-        {
-            Accounts.WrongPasswordIsRefused(site);
-        }
-
-        [Fact]
-        public void ChangePassword()
-        {
-            Accounts.ChangePassword(site);
         }
     }
 

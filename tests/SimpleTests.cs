@@ -9,14 +9,9 @@ namespace Backend.Tests
         public SimpleSite() : base("004_Simple/src") { }
     }
 
-    public class SimpleTests : IClassFixture<SimpleSite>
+    public class SimpleTests : AccountTests<SimpleSite>
     {
-        private readonly SimpleSite site;
-
-        public SimpleTests(SimpleSite site)
-        {
-            this.site = site;
-        }
+        public SimpleTests(SimpleSite site) : base(site) { }
 
         private static string CheckBox(string html, string country)
         {
@@ -73,24 +68,6 @@ namespace Backend.Tests
             html = Pick(site.Browser(), "Templates.aspx", "France");
             Assert.Single(Regex.Matches(html, "<li>Nantes</li>"));
             Assert.Contains("Cities: 5", html);
-        }
-
-        [Fact]
-        public void RegisterLogOutLogIn()
-        {
-            Accounts.RegisterLogOutLogIn(site);
-        }
-
-        [Fact]
-        public void WrongPasswordIsRefused()
-        {
-            Accounts.WrongPasswordIsRefused(site);
-        }
-
-        [Fact]
-        public void ChangePassword()
-        {
-            Accounts.ChangePassword(site);
         }
     }
 }

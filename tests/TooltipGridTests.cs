@@ -8,14 +8,9 @@ namespace Backend.Tests
         public TooltipGridSite() : base("011_TooltipGrid/src") { }
     }
 
-    public class TooltipGridTests : IClassFixture<TooltipGridSite>
+    public class TooltipGridTests : AccountTests<TooltipGridSite>
     {
-        private readonly TooltipGridSite site;
-
-        public TooltipGridTests(TooltipGridSite site)
-        {
-            this.site = site;
-        }
+        public TooltipGridTests(TooltipGridSite site) : base(site) { }
 
         [Fact]
         public void ButtonShowsTenPlayersWithTooltips()
@@ -29,28 +24,10 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void RegisterLogOutLogIn()
-        {
-            Accounts.RegisterLogOutLogIn(site);
-        }
-
-        [Fact]
-        public void WrongPasswordIsRefused()
-        {
-            Accounts.WrongPasswordIsRefused(site);
-        }
-
-        [Fact]
-        public void ChangePassword()
-        {
-            Accounts.ChangePassword(site);
-        }
-
-        [Fact]
         public void RegisterDoesNotFollowAnotherHost()
         {
             var browser = site.Browser();
-            Accounts.Register(browser, "//example.com");
+            Register(browser, "//example.com");
             Assert.Equal("127.0.0.1", browser.Url.Host);
             Assert.Equal("/", browser.Url.AbsolutePath);
         }

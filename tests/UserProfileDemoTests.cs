@@ -7,14 +7,9 @@ namespace Backend.Tests
         public UserProfileDemoSite() : base("012_UserProfileDemo/src") { }
     }
 
-    public class UserProfileDemoTests : IClassFixture<UserProfileDemoSite>
+    public class UserProfileDemoTests : AccountTests<UserProfileDemoSite>
     {
-        private readonly UserProfileDemoSite site;
-
-        public UserProfileDemoTests(UserProfileDemoSite site)
-        {
-            this.site = site;
-        }
+        public UserProfileDemoTests(UserProfileDemoSite site) : base(site) { }
 
         private static void AssertUnits(string html, string wind, string temperature)
         {
@@ -32,24 +27,6 @@ namespace Backend.Tests
             AssertUnits(browser.Html, "kmh", "C");
             AssertUnits(browser.Get("ProfileDemo.aspx"), "kmh", "C");
             AssertUnits(site.Browser().Get("ProfileDemo.aspx"), "mph", "F");
-        }
-
-        [Fact]
-        public void RegisterLogOutLogIn()
-        {
-            Accounts.RegisterLogOutLogIn(site);
-        }
-
-        [Fact]
-        public void WrongPasswordIsRefused()
-        {
-            Accounts.WrongPasswordIsRefused(site);
-        }
-
-        [Fact]
-        public void ChangePassword()
-        {
-            Accounts.ChangePassword(site);
         }
     }
 }

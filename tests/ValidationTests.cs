@@ -7,14 +7,9 @@ namespace Backend.Tests
         public ValidationSite() : base("013_Validation/src") { }
     }
 
-    public class ValidationTests : IClassFixture<ValidationSite>
+    public class ValidationTests : AccountTests<ValidationSite>
     {
-        private readonly ValidationSite site;
-
-        public ValidationTests(ValidationSite site)
-        {
-            this.site = site;
-        }
+        public ValidationTests(ValidationSite site) : base(site) { }
 
         private static string PostStock(Browser browser, string lastName)
         {
@@ -45,31 +40,13 @@ namespace Backend.Tests
             Assert.Contains("Must be a cross-page post.", browser.Get("Page-docross.aspx"));
         }
 
-        [Fact]
-        public void RegisterLogOutLogIn()
-        {
-            Accounts.RegisterLogOutLogIn(site);
-        }
-
-        [Fact]
-        public void WrongPasswordIsRefused()
-        {
-            Accounts.WrongPasswordIsRefused(site);
-        }
-
-        [Fact]
-        public void ChangePassword()
-        {
-            Accounts.ChangePassword(site);
-        }
-
         [Theory]
         [InlineData("/About.aspx\t")]
         [InlineData("//example.com")]
         public void RegisterFollowsOnlyLocalUrls(string returnUrl)
         {
             var browser = site.Browser();
-            Accounts.Register(browser, returnUrl);
+            Register(browser, returnUrl);
             Assert.Equal(site.BaseUrl, browser.Url.ToString());
         }
     }

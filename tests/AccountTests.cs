@@ -3,11 +3,21 @@ using Xunit;
 
 namespace Backend.Tests
 {
-    /// <summary>The account jobs that seven sites share: register, log in and out, change password.</summary>
-    public static class Accounts
+    /// <summary>
+    /// The account jobs that seven sites share: register, log in and out, change password. Each of
+    /// those sites' test classes derives from this one and so runs these tests on its own site.
+    /// </summary>
+    public abstract class AccountTests<TSite> : IClassFixture<TSite> where TSite : Site
     {
+        protected readonly TSite site;
+
+        protected AccountTests(TSite site)
+        {
+            this.site = site;
+        }
+
         /// <summary>Registers a new member (password secret1!), coming from returnUrl where one is given.</summary>
-        public static string Register(Browser browser, string returnUrl = null)
+        protected static string Register(Browser browser, string returnUrl = null)
         {
             string user = "u" + Guid.NewGuid().ToString("N").Substring(0, 8);
             browser.Get("Account/Register.aspx" + (returnUrl == null ? "" : "?ReturnUrl=" + Uri.EscapeDataString(returnUrl)));
@@ -16,19 +26,20 @@ namespace Backend.Tests
             return user;
         }
 
-        public static void LogIn(Browser browser, string user, string password)
+        protected static void LogIn(Browser browser, string user, string password)
         {
             browser.Get("Account/Login.aspx");
             browser.PostBack("UserName", user, "Password", password, "LoginButton", "Log In");
         }
 
-        public static void LogOut(Browser browser)
+        protected static void LogOut(Browser browser)
         {
             browser.PostBack("__EVENTTARGET", "ctl00$HeadLoginView$HeadLoginStatus$ctl00");
         }
 
         /// <summary>Registering signs the member in; logging out and in again shows the name in the master.</summary>
-        public static void RegisterLogOutLogIn(Site site)
+        [Fact]
+        public void RegisterLogOutLogIn()
         {
             var browser = site.Browser();
             string user = Register(browser);
@@ -46,7 +57,8 @@ namespace Backend.Tests
             Assert.Contains(">" + user + "</span>", browser.Html);
         }
 
-        public static void WrongPasswordIsRefused(Site site)
+        [Fact]
+        public void WrongPasswordIsRefused()
         {
             var browser = site.Browser();
             string user = Register(browser);
@@ -57,7 +69,8 @@ namespace Backend.Tests
         }
 
         /// <summary>After the change, the old password is refused and the new one accepted.</summary>
-        public static void ChangePassword(Site site)
+        [Fact]
+        public void ChangePassword()
         {
             var browser = site.Browser();
             string user = Register(browser);
