@@ -31,16 +31,28 @@ namespace Backend.Tests
                 UseShellExecute = false
             };
             process = Process.Start(start);
-            using (var client = new HttpClient())
+            for (var waited = Stopwatch.StartNew(); !Answers(); Thread.Sleep(500))
             {
-                for (var waited = Stopwatch.StartNew(); ; Thread.Sleep(500))
+                if (waited.Elapsed > TimeSpan.FromMinutes(2))
                 {
-                    try
-                    {
-                        if (client.GetAsync(BaseUrl).Result.StatusCode != HttpStatusCode.BadGateway) break;
-                    }
-                    catch (AggregateException) when (waited.Elapsed < TimeSpan.FromMinutes(2)) { }
+                    throw new TimeoutException(folder + " did not start: see /tmp/serve-" + port + ".log");
                 }
+            }
+        }
+
+        /// <summary>nginx answers 502 until Mono's FastCGI server is up.</summary>
+        private bool Answers()
+        {
+            try
+            {
+                using (var client = new HttpClient())
+                {
+                    return client.GetAsync(BaseUrl).Result.StatusCode != HttpStatusCode.BadGateway;
+                }
+            }
+            catch (AggregateException)
+            {
+                return false;
             }
         }
 
