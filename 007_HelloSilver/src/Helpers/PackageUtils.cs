@@ -33,7 +33,7 @@ namespace HelloSilver.Helpers
             var productsXmlDoc = GetXmlDocFromDefaultPackage("Products.xml");
             // The ID is compared as text, so " 5" or "05" will not match ProductID "5". Only
             // direct children named "product" of the root are searched.
-            var products = productsXmlDoc.Elements("product").Where(product => (string)product.Attribute("ProductID") == id).ToList();
+            var products = productsXmlDoc.Elements("product").Where(element => (string)element.Attribute("ProductID") == id).ToList();
             if (products.Count == 0)
                 return new MissingProductInfo() ;
 
