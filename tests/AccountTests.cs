@@ -68,6 +68,21 @@ namespace Backend.Tests
             Assert.Contains("not successful", browser.Html);
         }
 
+        /// <summary>A local ReturnUrl is followed; one on another host (here this site under the name localhost) is not.</summary>
+        [Fact]
+        public void RegisterFollowsOnlyALocalReturnUrl()
+        {
+            var browser = site.Browser();
+            Register(browser, "/About.aspx");
+            Assert.Equal(site.BaseUrl + "About.aspx", browser.Url.ToString());
+            foreach (string returnUrl in new[] { "//example.com", site.BaseUrl.Replace("127.0.0.1", "localhost") + "About.aspx" })
+            {
+                browser = site.Browser();
+                Register(browser, returnUrl);
+                Assert.Equal(site.BaseUrl, browser.Url.ToString());
+            }
+        }
+
         /// <summary>After the change, the old password is refused and the new one accepted.</summary>
         [Fact]
         public void ChangePassword()

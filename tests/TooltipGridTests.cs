@@ -22,14 +22,5 @@ namespace Backend.Tests
             Assert.Contains("<tr title=\"I am King Roger of Tennis Land\">", html);
             Assert.Matches("<td>2</td>\\s*<td>Nadal, Rafael</td>", html);
         }
-
-        [Fact]
-        public void RegisterDoesNotFollowAnotherHost()
-        {
-            var browser = site.Browser();
-            Register(browser, "//example.com");
-            Assert.Equal("127.0.0.1", browser.Url.Host);
-            Assert.Equal("/", browser.Url.AbsolutePath);
-        }
     }
 }

@@ -42,7 +42,6 @@ namespace Backend.Tests
 
         [Theory]
         [InlineData("/About.aspx\t")]
-        [InlineData("//example.com")]
         public void RegisterFollowsOnlyLocalUrls(string returnUrl)
         {
             var browser = site.Browser();

@@ -12,7 +12,8 @@ namespace AutoComplete.Account
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            this.RegisterUser.ContinueDestinationPageUrl = this.Request.QueryString["ReturnUrl"];
+            string returnUrl = this.Request.QueryString["ReturnUrl"];
+            this.RegisterUser.ContinueDestinationPageUrl = IsLocalUrl(returnUrl) ? returnUrl : null;
         }
 
         protected void RegisterUser_CreatedUser(object sender, EventArgs e)
@@ -26,6 +27,18 @@ namespace AutoComplete.Account
             }
 
             this.Response.Redirect(continueUrl);
+        }
+
+        /// <summary>Only "/x" and "~/x" stay on this site; "//host" and "/\host" lead to another.</summary>
+        private static bool IsLocalUrl(string url)
+        {
+            if (string.IsNullOrEmpty(url))
+            {
+                return false;
+            }
+
+            string path = url.StartsWith("~/", StringComparison.Ordinal) ? url.Substring(1) : url;
+            return path[0] == '/' && (path.Length == 1 || (path[1] != '/' && path[1] != '\\'));
         }
     }
 }

@@ -8,7 +8,8 @@ namespace CustomAuth.Account
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            RegisterUser.ContinueDestinationPageUrl = Request.QueryString["ReturnUrl"];
+            string returnUrl = Request.QueryString["ReturnUrl"];
+            RegisterUser.ContinueDestinationPageUrl = IsLocalUrl(returnUrl) ? returnUrl : null;
         }
 
         protected void RegisterUser_CreatedUser(object sender, EventArgs e)
@@ -21,6 +22,17 @@ namespace CustomAuth.Account
                 continueUrl = "~/";
             }
             Response.Redirect(continueUrl);
+        }
+
+        /// <summary>Only "/x" and "~/x" stay on this site; "//host" and "/\host" lead to another.</summary>
+        private static bool IsLocalUrl(string url)
+        {
+            if (String.IsNullOrEmpty(url))
+            {
+                return false;
+            }
+            string path = url.StartsWith("~/", StringComparison.Ordinal) ? url.Substring(1) : url;
+            return path[0] == '/' && (path.Length == 1 || (path[1] != '/' && path[1] != '\\'));
         }
     }
 }
