@@ -12,10 +12,11 @@ namespace UserProfileDemo.Classes
         // profile object into a UserProfile object type.
         public static UserProfile GetUserProfile()
         {
-            // With no logged-in member, the profile is built for the empty user name.
+            // With no logged-in member, the request's own profile is used: it is kept under the
+            // visitor's anonymous ID.
             MembershipUser mu = Membership.GetUser();
             if( mu == null )
-                return GetUserProfile( "" );
+                return HttpContext.Current.Profile as UserProfile;
             else
                 return GetUserProfile( mu.UserName );                        
         }
@@ -34,17 +35,15 @@ namespace UserProfileDemo.Classes
         [SettingsAllowAnonymous( true )]
         public bool UseEuroMetricSystem
         {
-            // The value is read from the current request's profile, not from this instance, so
-            // every UserProfile acts on the current visitor.
             get
             {
                 // need to cast to type for proper data format
-                return (bool)HttpContext.Current.Profile.GetPropertyValue( "UseEuroMetricSystem" );                
+                return (bool)base.GetPropertyValue( "UseEuroMetricSystem" );                
             }
             set
             {
                 // record changes made
-                HttpContext.Current.Profile.SetPropertyValue( "UseEuroMetricSystem", value );               
+                base.SetPropertyValue( "UseEuroMetricSystem", value );               
             }
         }
 
@@ -54,7 +53,7 @@ namespace UserProfileDemo.Classes
             get
             {
                 // need to cast to type for proper data format
-                string temp = (string)HttpContext.Current.Profile.GetPropertyValue( "TempSystem" );
+                string temp = (string)base.GetPropertyValue( "TempSystem" );
                 // A missing or empty setting counts as Fahrenheit.
                 if( string.IsNullOrEmpty( temp ) == true )
                     return "F";
@@ -64,7 +63,7 @@ namespace UserProfileDemo.Classes
             set
             {
                 // record changes made
-                HttpContext.Current.Profile.SetPropertyValue( "TempSystem", value );
+                base.SetPropertyValue( "TempSystem", value );
             }
         }
     }
