@@ -97,6 +97,8 @@ namespace SqlServerEF
                     return Binary((DbBinaryExpression)expression, " = ");
                 case DbExpressionKind.GreaterThan:
                     return Binary((DbBinaryExpression)expression, " > ");
+                case DbExpressionKind.Or:
+                    return Binary((DbBinaryExpression)expression, " OR ");
                 case DbExpressionKind.Function:
                     var function = (DbFunctionExpression)expression;
                     if (function.Function.NamespaceName == "Edm" && function.Function.Name == "IndexOf")

@@ -8,14 +8,15 @@ namespace Simple.DAL
     {
         public IList<string> GetCountries()
         {
-            var context = new NorthwindEntities();
+            using (var context = new NorthwindEntities())
+            {
+                // Distinct over all customers. The order is whatever the database returns, and a
+                // null Country can appear.
+                var countries = (from c in context.Customers
+                                  select c.Country).Distinct();
 
-            // Distinct over all customers. The order is whatever the database returns, and a null
-            // Country can appear.
-            var countries = (from c in context.Customers
-                              select c.Country).Distinct();
-
-            return countries.ToList();
+                return countries.ToList();
+            }
         }
 
         /// <summary>
@@ -29,40 +30,45 @@ namespace Simple.DAL
                 return GetCustomersByCountryMultiple(country);
 
 
-            var context = new NorthwindEntities();
+            using (var context = new NorthwindEntities())
+            {
+                var customers = from c in context.Customers
+                                where c.Country == country
+                                orderby c.CompanyName
+                                select c;
 
-            var customers = from c in context.Customers
-                            where c.Country == country
-                            orderby c.CompanyName
-                            select c;
-
-            return customers.ToList();
+                return customers.ToList();
+            }
         }
 
         protected IList<Customer> GetCustomersByCountryMultiple(string countries)
         {
-            var context = new NorthwindEntities();
+            using (var context = new NorthwindEntities())
+            {
+                string[] names = countries.Split(',');
 
-            var customers = from c in context.Customers
-                            where countries.Contains(c.Country)
-                            orderby c.CompanyName
-                            select c;
+                var customers = from c in context.Customers
+                                where names.Contains(c.Country)
+                                orderby c.CompanyName
+                                select c;
 
-            return customers.ToList();
+                return customers.ToList();
+            }
         }
 
         public IList<object> GetCitiesWithCustomers(string country)
         {
-            var context= new NorthwindEntities();
+            using (var context= new NorthwindEntities())
+            {
+                var cities = from c in context.Customers
+                             where c.Country == country
+                             select new { c.City, c.Country };
 
-            var cities = from c in context.Customers
-                         where c.Country == country
-                         select new { c.City, c.Country };
 
-
-            // Distinct on (City, Country) with Country fixed, so each city appears once: cities A,
-            // A, B give two items.
-            return cities.Distinct().ToArray();
+                // Distinct on (City, Country) with Country fixed, so each city appears once: cities
+                // A, A, B give two items.
+                return cities.Distinct().ToArray();
+            }
         }
 
     }
