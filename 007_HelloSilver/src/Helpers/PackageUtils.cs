@@ -22,10 +22,12 @@ namespace HelloSilver.Helpers
                  XmlResolver = new XmlXapResolver()
             };
 
-            // The reader is not disposed; a new reader and a full parse happen on every ID lookup.
-            XmlReader reader = XmlReader.Create(fileName, settings);
-            XElement xmlRoot = XElement.Load(reader);
-            return xmlRoot;
+            // A new reader and a full parse happen on every ID lookup.
+            using (XmlReader reader = XmlReader.Create(fileName, settings))
+            {
+                XElement xmlRoot = XElement.Load(reader);
+                return xmlRoot;
+            }
         }
 
         public static ProductInfo GetInventoryInfo(string id)
