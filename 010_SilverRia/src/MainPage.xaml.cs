@@ -35,11 +35,15 @@ namespace SilverRia
         {
             ResetDisplay();
 
-            // On error the panels are still reset but no new DataContext is set, so the previous
-            // result stays bound.
+            // On error the previous result is cleared and the error shown.
             if (e.Error == null)
             {
                 gridInventoryDetails.DataContext = e.Result;
+            }
+            else
+            {
+                gridInventoryDetails.DataContext = null;
+                MessageBox.Show(e.Error.Message);
             }
         }
 
@@ -50,6 +54,11 @@ namespace SilverRia
             if (e.Error == null)
             {
                 dataGridProductList.DataContext = e.Result;
+            }
+            else
+            {
+                dataGridProductList.DataContext = null;
+                MessageBox.Show(e.Error.Message);
             }
         }
 
