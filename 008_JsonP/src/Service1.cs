@@ -17,7 +17,7 @@ namespace JsonP
         public string GetCustomer()
         {
             JsonP.Model.Customer customer = new JsonP.Model.Customer {
-                Id = 0x3e8,
+                Id = 1000,
                 CompanyName = "Fendabex"
             };
             // Callback name is fixed and the JSON sits inside single quotes, so the page receives
