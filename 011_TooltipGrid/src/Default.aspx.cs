@@ -21,24 +21,21 @@ namespace TooltipGrid
         /// </summary>
         protected void Button1_Click(object sender, EventArgs e)
         {
-            List<Player> Pler = null;
-            List<Player> Plers = new List<Player>();
+            List<Player> players = new List<Player>();
 
-            Plers.Add(new Player { Name="Federer, Roger", Id= 1, ProfileInfo = "I am King Roger of Tennis Land" });
-            Plers.Add(new Player { Name = "Nadal, Rafael", Id = 2, ProfileInfo = "I am Rafa" });
-            Plers.Add(new Player { Name = "Djokovic, Novak", Id = 3, ProfileInfo = "I am Djoker" });
-            Plers.Add(new Player { Name = "Ferrer, David", Id = 4, ProfileInfo = "I am Ferrer, without the trailing o" });
-            Plers.Add(new Player { Name = "Soderling, Robin", Id = 5, ProfileInfo = "I am Robin" });
-            Plers.Add(new Player { Name = "Stakhovsky, Sergey", Id = 6, ProfileInfo = "I am Sergey" });
-            Plers.Add(new Player { Name = "Dolgopolov, Yuri", Id = 7, ProfileInfo = "I am from Ukraine" });
-            Plers.Add(new Player { Name = "Ferrero, Juan Carlos", Id = 8, ProfileInfo = "I am Ferrero" });
-            Plers.Add(new Player { Name = "Murray, Andy", Id = 9, ProfileInfo = "I am Scot" });
-            Plers.Add(new Player { Name = "Montanes, Albert", Id = 10, ProfileInfo = "I am Albert Montanes" });
-
-            Pler = Plers;
+            players.Add(new Player { Name="Federer, Roger", Id= 1, ProfileInfo = "I am King Roger of Tennis Land" });
+            players.Add(new Player { Name = "Nadal, Rafael", Id = 2, ProfileInfo = "I am Rafa" });
+            players.Add(new Player { Name = "Djokovic, Novak", Id = 3, ProfileInfo = "I am Djoker" });
+            players.Add(new Player { Name = "Ferrer, David", Id = 4, ProfileInfo = "I am Ferrer, without the trailing o" });
+            players.Add(new Player { Name = "Soderling, Robin", Id = 5, ProfileInfo = "I am Robin" });
+            players.Add(new Player { Name = "Stakhovsky, Sergey", Id = 6, ProfileInfo = "I am Sergey" });
+            players.Add(new Player { Name = "Dolgopolov, Yuri", Id = 7, ProfileInfo = "I am from Ukraine" });
+            players.Add(new Player { Name = "Ferrero, Juan Carlos", Id = 8, ProfileInfo = "I am Ferrero" });
+            players.Add(new Player { Name = "Murray, Andy", Id = 9, ProfileInfo = "I am Scot" });
+            players.Add(new Player { Name = "Montanes, Albert", Id = 10, ProfileInfo = "I am Albert Montanes" });
 
             // Binding raises RowDataBound for each row, which sets the tooltips.
-            GridView1.DataSource = Pler;
+            GridView1.DataSource = players;
             GridView1.DataBind();
         }
 
