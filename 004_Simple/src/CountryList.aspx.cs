@@ -18,8 +18,8 @@ namespace Simple
 
         protected void FillCountries()
         {
-            var customerReposity = new CustomerRepository();
-            IList<string> countries = customerReposity.GetCountries();
+            var customerRepository = new CustomerRepository();
+            IList<string> countries = customerRepository.GetCountries();
 
             Countries.DataSource = countries;
             Countries.DataBind();
@@ -41,8 +41,8 @@ namespace Simple
             // With nothing checked, this is empty and takes the single-country path.
             string names = sb.ToString();
 
-            var customerRepositary = new CustomerRepository();
-            IList<Customer> customers = customerRepositary.GetCustomersByCountry(names);
+            var customerRepository = new CustomerRepository();
+            IList<Customer> customers = customerRepository.GetCustomersByCountry(names);
 
 
             // Property lookup ignores case, so this binds to CompanyName.

@@ -23,8 +23,8 @@ namespace Simple
 
         protected void FillCountries()
         {
-            var customerReposity = new CustomerRepository();
-            IList<string> countries = customerReposity.GetCountries();
+            var customerRepository = new CustomerRepository();
+            IList<string> countries = customerRepository.GetCountries();
 
             Countries.DataSource = countries;
             Countries.DataBind();
