@@ -16,7 +16,7 @@ namespace AutoComplete
         public void ProcessRequest(HttpContext context)
         {
             var prefix = context.Request["term"].ToLower();
-            var init = new[]
+            var players = new[]
             {
                 new JqueryUiBindingModel { value = "Federer, Roger", id = 1 },
                 new JqueryUiBindingModel { value = "Nadal, Rafael", id = 2 },
@@ -30,7 +30,7 @@ namespace AutoComplete
                 new JqueryUiBindingModel { value = "Montanes, Albert", id = 10 }
             };
 
-            var filtered = init.Where(p => p.value.ToLower().StartsWith(prefix)).ToList();
+            var filtered = players.Where(p => p.value.ToLower().StartsWith(prefix)).ToList();
 
             var serializer = new JavaScriptSerializer();
 
