@@ -13,9 +13,9 @@ namespace AutoComplete
 
         protected LoginView HeadLoginView;
 
-        protected global::System.Web.UI.HtmlControls.HtmlAnchor HeadHomeLink;
+        protected HtmlAnchor HeadHomeLink;
 
-        protected global::System.Web.UI.HtmlControls.HtmlAnchor HeadAboutLink;
+        protected HtmlAnchor HeadAboutLink;
 
         protected ContentPlaceHolder MainContent;
 
